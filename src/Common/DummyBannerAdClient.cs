@@ -1,0 +1,23 @@
+using UnityEngine;
+
+namespace SDK.Common {
+	/// <summary>
+	/// Logging-only banner client; it keeps no state, so hiding works even if no banner was shown.
+	/// </summary>
+	internal class DummyBannerAdClient : BannerAdClient
+	{
+		public DummyBannerAdClient ()
+		{
+			Debug.Log ("Created DummyBannerAdClient");
+		}
+
+		public void showBanner (int position)
+		{
+			Debug.Log ("Show Banner Ads with activity, position = " + position);
+		}
+
+		public void hideBanner () {
+			Debug.Log ("Dummy Hide Banner");
+		}
+	}
+}
