@@ -43,11 +43,8 @@ namespace SDK.Api
 
 		#endregion
 
-		/// <summary>
-		/// Forwards to startSDK, not to an exit call on the client.
-		/// </summary>
 		public void  exitApp () {
-			client.startSDK();
+			client.exitApp();
 		}
 
 		public void showTest (string str){

@@ -1,0 +1,11 @@
+namespace SDK.Common {
+	/// <summary>
+	/// Banner client behind BannerAdControl.
+	/// </summary>
+	public interface BannerAdClient
+	{
+		void showBanner (int position);
+
+		void hideBanner ();
+	}
+}
