@@ -10,8 +10,6 @@ using Xunit;
 /// </summary>
 public class AndroidPathTests : HostTest
 {
-	const string Activity = "com.unity3d.player.UnityPlayer.currentActivity";
-
 	private List<string> raised = new List<string> ();
 
 	public AndroidPathTests () : base (RuntimePlatform.Android) {

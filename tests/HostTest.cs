@@ -11,6 +11,8 @@ using Xunit;
 /// </summary>
 public abstract class HostTest
 {
+	protected const string Activity = "com.unity3d.player.UnityPlayer.currentActivity";
+
 	protected StringWriter log = new StringWriter ();
 
 	protected HostTest (RuntimePlatform platform) {
