@@ -145,8 +145,6 @@ namespace UnityEngine
 
 	public struct Vector2
 	{
-		public float x, y;
-
 		public static readonly Vector2 zero = new Vector2 ();
 	}
 }
