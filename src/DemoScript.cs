@@ -56,23 +56,24 @@ public class DemoScript : MonoBehaviour {
             btn_mg2.GetComponent<Button>().onClick.AddListener(() => OnClickMoregame(ConstantSdk.listMoreApp[1].url));
             btn_mg3.GetComponent<Button>().onClick.AddListener(() => OnClickMoregame(ConstantSdk.listMoreApp[2].url));
         }else{
-            btn_mg1.GetComponent<Button>().onClick.AddListener(() => OnClickMoregame("com.jalrelor.fireboy.watergirl.icegirl.maze"));
-            btn_mg2.GetComponent<Button>().onClick.AddListener(() => OnClickMoregame("com.ben.refclass.hero.alien.india.transform"));
-            btn_mg3.GetComponent<Button>().onClick.AddListener(() => OnClickMoregame("ice.fire.water.boy.girl.maze.light.crystal.temp.forest"));
+            btn_mg1.GetComponent<Button>().onClick.AddListener(() => OnClickMoregame("market://details?id=com.jalrelor.fireboy.watergirl.icegirl.maze"));
+            btn_mg2.GetComponent<Button>().onClick.AddListener(() => OnClickMoregame("market://details?id=com.ben.refclass.hero.alien.india.transform"));
+            btn_mg3.GetComponent<Button>().onClick.AddListener(() => OnClickMoregame("market://details?id=ice.fire.water.boy.girl.maze.light.crystal.temp.forest"));
         }
 	}
 
     /// <summary>
-    /// Downloads an icon and swaps it into the button; a failed download is not checked before the
-    /// texture is used.
+    /// Downloads an icon and swaps it into the button; a failed download leaves the button as it was.
     /// </summary>
     IEnumerator DisplayMoregame(string url, Image img)
     {
-        WWW www = new WWW(url);
+        using (WWW www = new WWW(url)) {
         yield return www;
+        if (!string.IsNullOrEmpty(www.error)) yield break;
         // Vector2.zero puts the sprite pivot at its bottom-left corner.
         img.GetComponent<Image>().sprite = Sprite.Create(www.texture, new Rect(0, 0, www.texture.width, www.texture.height), Vector2.zero);
 		Debug.Log ("Lay dc data anh");
+        }
     }
 
     public void OnClickMoregame(string url)

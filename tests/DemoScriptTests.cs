@@ -59,7 +59,7 @@ public class DemoScriptTests : HostTest
 		using (Process example = Process.Start (start)) {
 			example.StandardInput.Write ("btn_mg3\n");
 			example.StandardInput.Close ();
-			Assert.EndsWith ("Application.OpenURL: ice.fire.water.boy.girl.maze.light.crystal.temp.forest" + Environment.NewLine, example.StandardOutput.ReadToEnd ());
+			Assert.EndsWith ("Application.OpenURL: market://details?id=ice.fire.water.boy.girl.maze.light.crystal.temp.forest" + Environment.NewLine, example.StandardOutput.ReadToEnd ());
 		}
 	}
 

@@ -94,12 +94,23 @@ namespace UnityEngine
 	/// <summary>
 	/// Downloads the url's bytes (file:// and http://) when it is created.
 	/// </summary>
-	public class WWW
+	public class WWW : IDisposable
 	{
 		private byte[] bytes;
+		public string error;
 
+		/// <summary>
+		/// Like Unity's, a failed download sets error instead of throwing.
+		/// </summary>
 		public WWW (string url) {
-			bytes = new System.Net.WebClient ().DownloadData (url);
+			try {
+				bytes = new System.Net.WebClient ().DownloadData (url);
+			} catch (Exception e) {
+				error = e.Message;
+			}
+		}
+
+		public void Dispose () {
 		}
 
 		public Texture2D texture {
