@@ -68,11 +68,11 @@ public class DemoScript : MonoBehaviour {
     IEnumerator DisplayMoregame(string url, Image img)
     {
         using (WWW www = new WWW(url)) {
-        yield return www;
-        if (!string.IsNullOrEmpty(www.error)) yield break;
-        // Vector2.zero puts the sprite pivot at its bottom-left corner.
-        img.GetComponent<Image>().sprite = Sprite.Create(www.texture, new Rect(0, 0, www.texture.width, www.texture.height), Vector2.zero);
-		Debug.Log ("Lay dc data anh");
+            yield return www;
+            if (!string.IsNullOrEmpty(www.error)) yield break;
+            // Vector2.zero puts the sprite pivot at its bottom-left corner.
+            img.GetComponent<Image>().sprite = Sprite.Create(www.texture, new Rect(0, 0, www.texture.width, www.texture.height), Vector2.zero);
+			Debug.Log ("Lay dc data anh");
         }
     }
 
