@@ -28,8 +28,7 @@ namespace SDK.Api
 
 
 		public string getRewardedAdsInfo(){
-			string tempstr = client.getRewardedAdsInfo ();
-			return tempstr;
+			return client.getRewardedAdsInfo ();
 		}
 
 		public void setRewardedVideoListener(){

@@ -92,8 +92,7 @@ namespace SDK.Api
 		string GetPackageName() { 
 			AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer"); 
 			AndroidJavaObject cur = jc.GetStatic<AndroidJavaObject>("currentActivity"); 
-			string packageName = cur.Call<string>("getPackageName"); 
-			return packageName; 
+			return cur.Call<string>("getPackageName"); 
 		} 
 
 		#region Event Ads Rating
